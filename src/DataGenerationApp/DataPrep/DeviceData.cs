@@ -18,16 +18,16 @@ namespace DataGenerationApp.DataPrep
         /// For each cycle code, takes the first deviceCount matching records in file order. A code
         /// listed twice adds the same devices twice. An unknown code adds nothing.
         /// </summary>
-        public List<DeviceInfo> GetDeviceInfoForGivenGroup(List<string> deviceIDs, int deviceCount)
+        public List<DeviceInfo> GetDeviceInfoForGivenGroup(List<string> groupCodes, int deviceCount)
         {
             // The file is read and parsed again on every call.
             var deviceInfoList = JsonConvert.DeserializeObject<List<DeviceInfo>>(System.IO.File.ReadAllText(GetDeviceDataFile()));
             var filteredDevices = new List<DeviceInfo>();
 
-            foreach (string deviceID in deviceIDs)
+            foreach (string groupCode in groupCodes)
             {
                 var filteredForThisGroup = deviceInfoList
-            .Where(r => r.MSRMT_CYC_CD == deviceID)
+            .Where(r => r.MSRMT_CYC_CD == groupCode)
             .Take(deviceCount)
             .ToList();
 
@@ -61,8 +61,7 @@ namespace DataGenerationApp.DataPrep
         {
             // Relative to the current working directory rather than the executable's folder, so
             // launching from elsewhere looks in a different Data folder.
-            var exePath = System.IO.Directory.GetCurrentDirectory() + @"\Data\DeviceInfo.json";
-            return exePath;
+            return System.IO.Directory.GetCurrentDirectory() + @"\Data\DeviceInfo.json";
         }
     }
 }
