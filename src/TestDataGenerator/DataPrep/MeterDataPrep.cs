@@ -36,8 +36,7 @@ namespace TestDataGenerator.DataPrep
         /// </summary>
         public MeterData GenerateMeterData(DataGenerationApp.Entity.DeviceInfo deviceInfo)
         {
-            MeterData meterData = new MeterData();
-            meterData = GetDataForDevice(deviceInfo,PrevCaptureDate);
+            MeterData meterData = GetDataForDevice(deviceInfo,PrevCaptureDate);
             meterData.IntervalReadData = GetIntervalReadData(60, PrevCaptureDate);
             return meterData;
 
@@ -144,7 +143,6 @@ namespace TestDataGenerator.DataPrep
             intervalData.IntervalLength = 60;
             List<Interval> intervalList = new List<Interval>();
             
-            long sequenceNo = GetUnixTimestamp(startDate); ;
             DateTime currentDate = startDate;
             for (int i = 0; i < 24; i++)
             {
@@ -181,7 +179,7 @@ namespace TestDataGenerator.DataPrep
         /// </summary>
         private decimal GetRandomValue()
         {
-            return (decimal)rnd.Next(10000, 99999);  
+            return rnd.Next(10000, 99999);  
         }
 
 
