@@ -32,8 +32,7 @@ namespace Data_Generation_App
             // MeterData.
             foreach (DeviceInfo deviceinfo in intakeData.SelectedDevices)
             {
-                TestDataGenerator.Entity.MeterData meterData = new TestDataGenerator.Entity.MeterData();
-                meterData = meterDataPrep.GenerateMeterData(deviceinfo);
+                TestDataGenerator.Entity.MeterData meterData = meterDataPrep.GenerateMeterData(deviceinfo);
                 meterDatalist.Add(meterData);
             }
 
@@ -60,7 +59,7 @@ namespace Data_Generation_App
             // goes to the current working directory.
             string fileName = "TestDataOutput_" + System.DateTime.Now.Ticks.ToString() + ".xml";
 
-            var xsSubmit = new System.Xml.Serialization.XmlSerializer(typeof(SSNExportDocument));
+            var serializer = new System.Xml.Serialization.XmlSerializer(typeof(SSNExportDocument));
             var ns = new System.Xml.Serialization.XmlSerializerNamespaces();
             // The empty prefix makes this the default namespace on the serialized elements,
             // separate from the xmlns attribute strings set above.
@@ -69,7 +68,7 @@ namespace Data_Generation_App
             // If serialization throws, the writer is never closed and the partial file stays
             // locked until finalization.
             var sw = new StreamWriter(fileName);
-            xsSubmit.Serialize(sw, ssnData, ns);
+            serializer.Serialize(sw, ssnData, ns);
             sw.Close();
 
             response.ExecutionResults = true;
