@@ -285,25 +285,25 @@ namespace TestDataGenerator.DataPrep
         /// </summary>
         public string GetDateTimeWithTimeZone5(DateTime startDate)
         {
-            // Step 1: Define the timezone
+            // Define the timezone
             TimeSpan timeZoneOffset = TimeSpan.FromHours(-5); // -5 hours offset for the timezone
 
-            // Step 2: Create a DateTimeOffset object from the given date and time
+            // Create a DateTimeOffset object from the given date and time
             DateTimeOffset customDateWithTimeZone = new DateTimeOffset(startDate, timeZoneOffset);
 
-            // Step 3: Format the output date
+            // Format the output date
             return customDateWithTimeZone.ToString("yyyy-MM-dd'T'HH:mm:ss.fffzzz");
         }
 
         public string GetDateTimeWithTimeZone6(DateTime startDate)
         {
-            // Step 1: Define the timezone
+            // Define the timezone
             TimeSpan timeZoneOffset = TimeSpan.FromHours(-6); // -6 hours offset for the timezone
 
-            // Step 2: Create a DateTimeOffset object from the given date and time
+            // Create a DateTimeOffset object from the given date and time
             DateTimeOffset customDateWithTimeZone = new DateTimeOffset(startDate, timeZoneOffset);
 
-            // Step 3: Format the output date
+            // Format the output date
             return customDateWithTimeZone.ToString("yyyy-MM-dd'T'HH:mm:ss.fffzzz");
         }
 
